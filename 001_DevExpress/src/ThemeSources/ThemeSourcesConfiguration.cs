@@ -67,9 +67,6 @@ namespace ThemeSources
                 if(File.Exists(configFilePath)) {
                     return OpenConfig(configFilePath);
                 }
-                // The parent is computed from the directory of the path, so each step climbs two
-                // levels. For example "C:\a\b\c" is followed by "C:\a", and "C:\a\b" is never
-                // checked.
                 configPath = GetParentPath(configPath);
             }
             return null;
@@ -85,10 +82,7 @@ namespace ThemeSources
         }
 
         string GetParentPath(string path) {
-            string directory = Path.GetDirectoryName(path);
-            if(string.IsNullOrEmpty(directory))
-                return null;
-            DirectoryInfo parent = Directory.GetParent(directory);
+            DirectoryInfo parent = Directory.GetParent(path);
             return parent != null ? parent.FullName : null;
         }
     }

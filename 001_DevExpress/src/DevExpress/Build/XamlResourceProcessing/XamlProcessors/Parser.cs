@@ -1,6 +1,5 @@
 using System;
 using System.Text.RegularExpressions;
-using DevExpress.Build.XamlResourceProcessing.TreeDescription;
 
 namespace DevExpress.Build.XamlResourceProcessing.XamlProcessors {
     /// <summary>
