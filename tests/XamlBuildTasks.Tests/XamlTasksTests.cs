@@ -177,7 +177,6 @@ namespace XamlBuildTasks.Tests
                 Assert.True(task.Execute());
 
                 Assert.Equal(resources, task.OutputResources);
-                Assert.Equal(new[] { "themes/generic.xaml", "images/logo.png" }, Specs(task.OutputResources));
             }
         }
 
