@@ -55,19 +55,21 @@ namespace DevExpress.XtraReports.UI
         {
             var document = new PrintDocument();
             document.DefaultPageSettings.Margins = Margins;
-            DataRow[] rows = null;
+            List<Placement> footers = null;
+            float footerHeight = 0;
             List<List<Placement>> pages = null;
             int page = 0;
             document.BeginPrint += delegate { pages = null; page = 0; };
             document.PrintPage += (sender, e) => {
                 if (pages == null) {
-                    rows = Rows();
-                    pages = Paginate(rows, e.MarginBounds.Height);
+                    DataRow[] rows = Rows();
+                    footers = VisibleBands<PageFooterBand>().Select(band => new Placement(band, rows.FirstOrDefault())).ToList();
+                    footerHeight = footers.Sum(placement => placement.Key.HeightF);
+                    pages = Paginate(rows, e.MarginBounds.Height - footerHeight);
                 }
                 e.Graphics.PageUnit = document.PrintController.IsPreview ? GraphicsUnit.Display : GraphicsUnit.Point;
                 DrawBands(e.Graphics, e.MarginBounds, e.MarginBounds.Top, pages[page], page + 1, pages.Count);
-                var footers = VisibleBands<PageFooterBand>().Select(band => new Placement(band, rows.FirstOrDefault())).ToList();
-                DrawBands(e.Graphics, e.MarginBounds, e.MarginBounds.Bottom - footers.Sum(p => p.Key.HeightF), footers, page + 1, pages.Count);
+                DrawBands(e.Graphics, e.MarginBounds, e.MarginBounds.Bottom - footerHeight, footers, page + 1, pages.Count);
                 e.HasMorePages = ++page < pages.Count;
             };
             return document;
@@ -84,13 +86,15 @@ namespace DevExpress.XtraReports.UI
             return Bands.OfType<T>().Where(band => band.Visible);
         }
 
-        List<List<Placement>> Paginate(DataRow[] rows, float height)
+        /// <summary>
+        /// Splits the flow of bands into pages of room, the page height less the page footers.
+        /// </summary>
+        List<List<Placement>> Paginate(DataRow[] rows, float room)
         {
             DataRow first = rows.FirstOrDefault();
             IEnumerable<Placement> flow = VisibleBands<ReportHeaderBand>().Select(band => new Placement(band, first))
                 .Concat(rows.SelectMany(row => VisibleBands<DetailBand>().Select(band => new Placement(band, row))))
                 .Concat(VisibleBands<ReportFooterBand>().Select(band => new Placement(band, first)));
-            float room = height - VisibleBands<PageFooterBand>().Sum(band => band.HeightF);
             var pages = new List<List<Placement>> { new List<Placement>() };
             float used = 0;
             foreach (Placement placement in flow) {
