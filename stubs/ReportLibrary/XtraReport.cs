@@ -18,7 +18,8 @@ namespace DevExpress.XtraReports.UI
     /// Draws in hundredths of an inch inside its Margins: the report header on the first page, the
     /// detail band once a row, the report footer after them and the page footer at the foot of every
     /// page; a band that does not fit starts a new page. The rows are those of the first table of a
-    /// DataSet DataSource; bands printed once bind to the first row.
+    /// DataSet DataSource, or the DataRow and DataRowView items of a collection (a table's Rows, a
+    /// DataView); bands printed once bind to the first row.
     /// </summary>
     public class XtraReport : Component, ISupportInitialize
     {
@@ -78,7 +79,10 @@ namespace DevExpress.XtraReports.UI
         DataRow[] Rows()
         {
             var dataSet = DataSource as DataSet;
-            return dataSet != null && dataSet.Tables.Count > 0 ? dataSet.Tables[0].Select() : new DataRow[0];
+            if (dataSet != null)
+                return dataSet.Tables.Count > 0 ? dataSet.Tables[0].Select() : new DataRow[0];
+            var items = DataSource as System.Collections.IEnumerable;
+            return items == null ? new DataRow[0] : items.Cast<object>().Select(item => item as DataRow ?? (item as DataRowView)?.Row).Where(row => row != null).ToArray();
         }
 
         IEnumerable<Band> VisibleBands<T>() where T : Band

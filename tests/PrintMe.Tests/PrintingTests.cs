@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using PrintMe.Schema;
 using Xunit;
 
 namespace PrintMe.Tests
@@ -82,6 +83,23 @@ namespace PrintMe.Tests
                 Assert.Equal(dataFile, Param.Instance.FileName);
             }
             Assert.Contains("Vers." + versione, WaitForPrintedText());
+        }
+
+        [Fact]
+        public void ReportDataSourceReplacesTheLoadedDataFile()
+        {
+            Param.Instance.FileName = dataFile;
+            var graphRifData = new GraphRifData();
+            graphRifData.ReadXml(new StringReader("<GraphRifData xmlns=\"http://tempuri.org/GraphRifData.xsd\"><GraphRif><versione>5.5</versione></GraphRif></GraphRifData>"));
+            using (var report = new ReportBasePortrait()) {
+                report.LoadDatasource();
+                report.ReportDataSource = graphRifData.GraphRif.Rows;
+                report.Print();
+            }
+
+            string text = WaitForPrintedText();
+            Assert.Contains("Vers.5.5", text);
+            Assert.DoesNotContain(versione, text);
         }
     }
 }
