@@ -36,7 +36,7 @@ namespace XamlBuildTasks.Tests
             var task = new RecordingTask {
                 BuildEngine = engine,
                 References = new ITaskItem[] { new TaskItem("System.Design"), new TaskItem("System.Xml") },
-                CodeFiles = new ITaskItem[] { new TaskItem("Theme.cs"), new TaskItem("obj/Theme.g.cs") },
+                CodeFiles = new ITaskItem[] { new TaskItem("Theme.cs"), new TaskItem("Dialog.cs"), new TaskItem("obj/Theme.g.cs") },
                 MarkupFiles = new ITaskItem[] { new TaskItem("themes/generic.xaml"), new TaskItem("themes/broken.xaml") },
                 MSBuildProjectDirectory = projectDirectory
             };

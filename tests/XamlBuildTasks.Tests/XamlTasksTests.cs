@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -100,6 +101,8 @@ namespace XamlBuildTasks.Tests
                 Assert.Equal("ControlTemplate", template.ToString());
                 Assert.Equal("AccentBrush", template.UsedKeys.Single().Key);
                 Assert.IsType<ResourceInfo>(template.UsedKeys.Single().Owner);
+                Assert.False(template.Equals(model.XamlFilesInfo[0]));
+                Assert.Contains(styles[0].Clone(), new HashSet<object> { styles[0] });
                 Assert.Same(template, model.VisualToTemplate[new XamlPositionInfo("themes/generic.xaml", 8, 12)]);
                 // LabelStyle is defined in the file read after the one that uses it.
                 Assert.Equal("LabelStyle", styles[1].BasedOn.ToString());
@@ -148,8 +151,8 @@ namespace XamlBuildTasks.Tests
             using (var folder = new TempFolder()) {
                 var task = new XamlResourceProcessingTask {
                     BuildEngine = new TestBuildEngine(),
-                    ResourceFiles = Items("obj/themes/generic.baml", "obj/app.resources"),
-                    SourceFiles = Items("themes/labels.xaml", "themes/generic.xaml"),
+                    ResourceFiles = Items("obj/themes/generic.baml", "obj/app.resources", "obj/generic.baml"),
+                    SourceFiles = Items("themes/labels.xaml", "generic.xaml", "Themes/Generic.xaml"),
                     SourceCodeFiles = Items("Theme.cs", "obj/Theme.g.cs", "Module.VB", "Strings.resx"),
                     OutputPath = "obj"
                 };
@@ -157,7 +160,7 @@ namespace XamlBuildTasks.Tests
                 Assert.True(task.Execute());
 
                 string prefix = folder.Path + "\\";
-                Assert.Equal(new[] { prefix + "themes/generic.xaml", prefix + "Theme.cs", prefix + "Module.VB" }, Specs(task.ResourceFiles));
+                Assert.Equal(new[] { prefix + "Themes/Generic.xaml", prefix + "generic.xaml", prefix + "Theme.cs", prefix + "Module.VB" }, Specs(task.ResourceFiles));
             }
         }
 

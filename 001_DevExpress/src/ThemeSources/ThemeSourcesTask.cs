@@ -94,9 +94,9 @@ namespace ThemeSources
         }
 
         static string ConvertToRegEx(string mask) {
-             // Only * is translated; the other characters go into the regex unescaped. For example
-             // "*.Test.*" becomes "^(.*?).Test.(.*?)$", where each dot matches any character.
-             return "^" + mask.Replace("*", @"(.*?)") + "$";
+             // Only * is translated; the other characters are escaped to match themselves. For
+             // example "*.Test.*" becomes "^(.*?)\.Test\.(.*?)$".
+             return "^" + Regex.Escape(mask).Replace(@"\*", @"(.*?)") + "$";
         }
 
         protected virtual bool ExcludeReference(ITaskItem referenceItem, string identity) {

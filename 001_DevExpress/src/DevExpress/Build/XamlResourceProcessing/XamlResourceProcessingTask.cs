@@ -73,11 +73,12 @@ namespace DevExpress.Build.XamlResourceProcessing
         {
             foreach (ITaskItem file in collection)
             {
-                // This is a substring test, not an equality test. For example
-                // "obj/Themes/Generic.xaml" matches the source item "Themes/Generic.xaml". The
+                // The compiled path must be the source item's path under OutputPath; case is
+                // ignored, since compiled paths are lowercased. For example
+                // "obj/themes/generic.xaml" matches the source item "Themes/Generic.xaml". The
                 // first match wins, and that item's ItemSpec is rewritten, so a later lookup
                 // compares against the already prefixed path.
-                if (name.Contains(file.ItemSpec))
+                if (string.Equals(CreateFullFilePath(name, SourceDir), CreateFullFilePath(file.ItemSpec, OutputPath), StringComparison.OrdinalIgnoreCase))
                 {
                     string newFile = SourceDir + file.ItemSpec;
                     file.ItemSpec = newFile;

@@ -13,11 +13,12 @@ namespace DevExpress.Build.XamlResourceProcessing.XamlProcessors {
         }
         public void LoadTable() {
             Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("DevExpress.Build.XamlResourceProcessing.Resources.ValidNames.txt");
-            StreamReader sr = new StreamReader(stream);
-            string line;
-            while((line = sr.ReadLine()) != null) {
-                // A duplicate line in the list makes Add throw, which stops loading.
-                table.Add(line, true);
+            using(StreamReader sr = new StreamReader(stream)) {
+                string line;
+                while((line = sr.ReadLine()) != null) {
+                    // A duplicate line in the list makes Add throw, which stops loading.
+                    table.Add(line, true);
+                }
             }
         }
         public bool Contains(string name) {

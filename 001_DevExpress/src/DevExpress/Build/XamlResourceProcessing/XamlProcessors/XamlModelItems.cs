@@ -127,14 +127,14 @@ namespace DevExpress.Build.XamlResourceProcessing.XamlProcessors {
             return info;
         }
         /// <summary>
-        /// Compares positions but hashing stays reference based, so equal instances may hash apart
-        /// in sets or dictionary keys. Casting throws for other types and null.
+        /// Compares and hashes positions; null and other types are not equal.
         /// </summary>
         public override bool Equals(object obj) {
-            return XamlPosition.Equals(((NavigationInfo)obj).XamlPosition);
+            var other = obj as NavigationInfo;
+            return other != null && Equals(XamlPosition, other.XamlPosition);
         }
         public override int GetHashCode() {
-            return base.GetHashCode();
+            return XamlPosition != null ? XamlPosition.GetHashCode() : 0;
         }
         public override string ToString() {
             return GetKeyInfo();

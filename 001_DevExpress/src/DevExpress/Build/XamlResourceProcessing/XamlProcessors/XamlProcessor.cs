@@ -70,9 +70,8 @@ namespace DevExpress.Build.XamlResourceProcessing.XamlProcessors {
             return XDocument.Load(sourceXaml, LoadOptions.SetLineInfo);
         }
         void Save(XDocument xamlDoc, string targetXaml) {
-            // No XML declaration is written, and the system default code page is used instead of
-            // UTF-8.
-            var xws = new XmlWriterSettings() { Encoding = Encoding.Default, OmitXmlDeclaration = true, Indent = true };
+            // No XML declaration is written, so the copy is UTF-8, which markup readers assume.
+            var xws = new XmlWriterSettings() { Encoding = Encoding.UTF8, OmitXmlDeclaration = true, Indent = true };
             using (XmlWriter writer = XmlWriter.Create(targetXaml, xws)) {
                 xamlDoc.Save(writer);
             }
