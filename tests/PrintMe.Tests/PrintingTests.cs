@@ -17,7 +17,7 @@ namespace PrintMe.Tests
     {
         static readonly string pdfFolder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
         readonly string dataFile = Path.GetTempFileName();
-        const string versione = "4.2.7";
+        const string versione = "4.2.7+1 è";
         readonly string[] earlierPdfs = PrintedPdfs();
 
         public PrintingTests()

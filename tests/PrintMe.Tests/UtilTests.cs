@@ -28,10 +28,13 @@ namespace PrintMe.Tests
         public void NumbersAcceptCommaAndDot()
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture, uiCulture = Thread.CurrentThread.CurrentUICulture;
-            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("it-IT");
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("it-IT");
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
             try {
                 Assert.Equal(string.Empty, Util.SpaceIfZero("0,00"));
                 Assert.Equal(string.Empty, Util.SpaceIfZero((object)"0.0"));
+                Assert.Equal(string.Empty, Util.SpaceIfZero((object)null));
+                Assert.Equal(string.Empty, Util.SpaceIfZero((string)null));
                 Assert.Equal("1,5", Util.SpaceIfZero("1.5"));
                 Assert.Equal(string.Empty, Util.SpaceIfZero(0m));
                 Assert.Equal(1.5m, Util.ValidDecimal("1.5"));

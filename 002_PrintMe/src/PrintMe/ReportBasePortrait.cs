@@ -56,7 +56,9 @@ namespace PrintMe
                 return;
             }
             DataSet ds = new DataSet();
-            ds.ReadXml(new StreamReader(Param.Instance.FileName, System.Text.Encoding.UTF7));
+            // The XML reader takes the encoding from the file's byte order mark or declaration.
+            using (Stream stream = File.OpenRead(Param.Instance.FileName))
+                ds.ReadXml(stream);
             DataSource = ds;
         }
 

@@ -73,16 +73,17 @@ namespace PrintMe
 
         public static string SpaceIfZero(object o)
         {
-            return Util.SpaceIfZero(o.ToString());
+            return Util.SpaceIfZero(Convert.ToString(o));
         }
 
         public static string SpaceIfZero(string num)
         {
-            // Both ',' and '.' become the UI culture's decimal separator, so a thousands separator
-            // is also turned into one; the TryParse calls below use CurrentCulture, not
-            // CurrentUICulture.
-            num = num.Replace(",", Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberDecimalSeparator);
-            num = num.Replace(".", Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberDecimalSeparator);
+            if (num == null)
+                return string.Empty;
+            // Both ',' and '.' become the decimal separator of CurrentCulture, which the TryParse
+            // calls below use, so a thousands separator is also turned into one.
+            num = num.Replace(",", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
+            num = num.Replace(".", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
             
             int intr;
 
@@ -128,8 +129,8 @@ namespace PrintMe
 
         public static decimal ValidDecimal(string num) 
         {
-            num = num.Replace(",", Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberDecimalSeparator);
-            num = num.Replace(".", Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberDecimalSeparator);
+            num = num.Replace(",", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
+            num = num.Replace(".", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
             
             decimal deciNum;
             
@@ -142,8 +143,8 @@ namespace PrintMe
 
         public static double ValidDouble(string num)
         {
-            num = num.Replace(",", Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberDecimalSeparator);
-            num = num.Replace(".", Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberDecimalSeparator);
+            num = num.Replace(",", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
+            num = num.Replace(".", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
 
             double deciNum;
 
