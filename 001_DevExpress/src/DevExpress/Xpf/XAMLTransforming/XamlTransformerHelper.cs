@@ -19,7 +19,7 @@ namespace DevExpress.Xpf.XAMLTransforming
           // reading it.
           XmlTextWriter xmlTextWriter = new XmlTextWriter(output, new UnicodeEncoding());        
           XAMLTransformer transformer = new XAMLTransformer("DevExpress.Build.XamlResourceProcessing.XSLT.PackXaml.xslt");
-          transformer.Transfrom(xmlTextReader, xmlTextWriter);
+          transformer.Transform(xmlTextReader, xmlTextWriter);
         }
       }
       catch (XmlException)

@@ -54,7 +54,7 @@ namespace DevExpress.Xpf.Projects.Design.XAMLTransforming
             }
         }
 
-        public void Transfrom(XmlReader source, XmlWriter target)
+        public void Transform(XmlReader source, XmlWriter target)
         {        
             if (xsltArgumentList == null)
                 xsct.Transform(source, target);
