@@ -23,14 +23,12 @@ namespace DevExpress.Build.XamlResourceProcessing {
             }
         }
         public static T DeserializeFromFile<T>(string filePath) {
-            T result;
             using(Stream stream = new FileStream(filePath, FileMode.Open)) {
                 var formatter = new BinaryFormatter() {
                     Context = new StreamingContext(StreamingContextStates.Clone)
                 };
-                result = (T)formatter.Deserialize(stream);
+                return (T)formatter.Deserialize(stream);
             }
-            return result;
         }
     }
 }

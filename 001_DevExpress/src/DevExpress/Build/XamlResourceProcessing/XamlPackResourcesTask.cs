@@ -55,7 +55,6 @@ namespace DevExpress.Build.XamlResourceProcessing {
                 var fullPath = ti.GetMetadata("FullPath");
                 var anyOutputDir = outputDir + relativeDir;
                 Directory.CreateDirectory(anyOutputDir);
-                var anyZipFileName = fileName + ".zip";
                 // Only files ending in "xaml" are transformed; others still need an existing file
                 // of the expected name in the output folder.
                 if (fullPath.EndsWith("xaml"))
@@ -69,10 +68,9 @@ namespace DevExpress.Build.XamlResourceProcessing {
                 ti.SetMetadata("FullPath", outputFilePath);
                 ti.SetMetadata("Filename", fileName);
                 ti.SetMetadata("RelativeDir", anyOutputDir);
-                var directory = anyOutputDir;
                 // Removes the drive root so Directory holds a root-less path, matching the format
                 // of the standard Directory metadata.
-                directory = directory.Replace(Directory.GetDirectoryRoot(directory), string.Empty);
+                var directory = anyOutputDir.Replace(Directory.GetDirectoryRoot(anyOutputDir), string.Empty);
                 ti.SetMetadata("Directory", directory);
                 ti.SetMetadata("Link", ti.ItemSpec);
                 ti.ItemSpec = outputFilePath;
@@ -110,8 +108,7 @@ namespace DevExpress.Build.XamlResourceProcessing {
         /// </summary>
         protected string TransformFile(string filePath, string outputDir) {
             var fileName = Path.GetFileName(filePath);
-            string tempPath = outputDir;
-            var tempFilePath = tempPath + fileName;
+            var tempFilePath = outputDir + fileName;
             using(var originalStream = new FileStream(filePath, FileMode.Open, FileAccess.Read)) {
                 using(var tempStream = new FileStream(tempFilePath, FileMode.Create)) {
                     XamlTransformerHelper.Transform(originalStream, tempStream);

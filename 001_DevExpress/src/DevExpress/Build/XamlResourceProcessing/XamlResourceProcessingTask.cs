@@ -80,8 +80,7 @@ namespace DevExpress.Build.XamlResourceProcessing
                 // compares against the already prefixed path.
                 if (string.Equals(CreateFullFilePath(name, SourceDir), CreateFullFilePath(file.ItemSpec, OutputPath), StringComparison.OrdinalIgnoreCase))
                 {
-                    string newFile = SourceDir + file.ItemSpec;
-                    file.ItemSpec = newFile;
+                    file.ItemSpec = SourceDir + file.ItemSpec;
                     return file;
                 }
             }
@@ -136,10 +135,9 @@ namespace DevExpress.Build.XamlResourceProcessing
             }
             set
             {
-                string path = value;
                 // A relative value is resolved against SourceDir, and the result always ends in a
                 // backslash.
-                _outputDir = CreateFullFilePath(path, SourceDir);
+                _outputDir = CreateFullFilePath(value, SourceDir);
                 if (!_outputDir.EndsWith("\\", StringComparison.Ordinal))
                     _outputDir += "\\";
             }

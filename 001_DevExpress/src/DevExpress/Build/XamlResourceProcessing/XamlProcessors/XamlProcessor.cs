@@ -249,8 +249,7 @@ namespace DevExpress.Build.XamlResourceProcessing.XamlProcessors {
             return Parser.ParseSource(source);
         }
         string GetBasedOnProperty(XElement element) {
-            string basedOn = GetProperty(element, "BasedOn");
-            return basedOn;
+            return GetProperty(element, "BasedOn");
         }
         KeyInfo GetKeyProperty(XElement element) {
             XNamespace ns = "http://schemas.microsoft.com/winfx/2006/xaml";
