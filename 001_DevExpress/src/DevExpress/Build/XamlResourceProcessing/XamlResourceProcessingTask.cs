@@ -34,7 +34,7 @@ namespace DevExpress.Build.XamlResourceProcessing
 
         public override bool Execute()
         {
-            ArrayList ar = new ArrayList();
+            ArrayList outputResources = new ArrayList();
             foreach(ITaskItem file in ResourceFiles)
             {
                 // Only .baml items are kept, and the match is case-sensitive. Other resources are
@@ -43,7 +43,7 @@ namespace DevExpress.Build.XamlResourceProcessing
                 {
                     ITaskItem res= FindSourceItem(file);
                     // If no source item matches, null is added to the output array.
-                    ar.Add(res);
+                    outputResources.Add(res);
                 }
             }
             if (SourceCodeFiles != null)
@@ -60,12 +60,12 @@ namespace DevExpress.Build.XamlResourceProcessing
                             // The input item is changed in place, so the prefixed path is also
                             // seen by anyone else who holds this item.
                             file.ItemSpec = SourceDir + file.ItemSpec;
-                            ar.Add(file);
+                            outputResources.Add(file);
                         }
                     }
                 }
             }
-            ResourceFiles=(ITaskItem[])ar.ToArray(typeof(ITaskItem));
+            ResourceFiles=(ITaskItem[])outputResources.ToArray(typeof(ITaskItem));
             return true;
         }
 
