@@ -146,10 +146,10 @@ namespace PrintMe
             num = num.Replace(",", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
             num = num.Replace(".", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
 
-            double deciNum;
+            double doubleNum;
 
-            if (double.TryParse(num, out deciNum))
-                return deciNum;
+            if (double.TryParse(num, out doubleNum))
+                return doubleNum;
 
             return 0;
         }
